@@ -54,9 +54,9 @@ namespace AdbTools
                 fStream.Read(mp3info, 0, 128);
                 mp3struct.mp3flag = Encoding.Default.GetString(mp3info, 0, 3);
 
-                // The compare is ordinal and case-sensitive against lowercase "tag", so a header
-                // of "TAG" does not match and the fields stay null.
-                if (mp3struct.mp3flag.CompareTo("tag") == 0)
+                // The compare is case-sensitive against the header "TAG"; any other header leaves
+                // the fields null.
+                if (mp3struct.mp3flag.CompareTo("TAG") == 0)
                 {
                     isMp3 = true;
                     // Offsets follow the layout: 3+30=33, 33+30=63, 63+30=93, 93+4=97, and
@@ -81,6 +81,11 @@ namespace AdbTools
 
         public void printmp3info()
         {
+            Console.WriteLine("title: " + mp3struct.title);
+            Console.WriteLine("singer: " + mp3struct.singer);
+            Console.WriteLine("album: " + mp3struct.album);
+            Console.WriteLine("year: " + mp3struct.year);
+            Console.WriteLine("comment: " + mp3struct.comment);
         }
 
     }
@@ -965,6 +970,62 @@ namespace AdbTools
         {
             get { return tag; }
             set { tag = value; }
+        }
+    }
+
+    /// <summary>
+    /// The free and total bytes of a drive, as APKHelper.GetHardDiskFreeSpace reads them.
+    /// </summary>
+    public class MemoryInfo
+    {
+        public long sdfree;
+        public long sdsum;
+    }
+
+    /// <summary>
+    /// The selection state that every AnDroidClient shares, and the adb calls that belong to no
+    /// single phone.
+    /// </summary>
+    public static class AdbHelper
+    {
+        public static string hostName;
+        public static bool iffindClient;
+        public static bool iffindCard;
+        public static Directory SdCard;
+        public static string SelectID;
+        public static AnDroidClient selectedadc;
+        public static string ClientDiskName;
+        public static MemoryInfo ClientPrememorry = new MemoryInfo();
+
+        /// <summary>
+        /// 判断字符串中是否有汉字
+        /// </summary>
+        public static bool CheackStrContainChinese(string str)
+        {
+            return System.Text.RegularExpressions.Regex.IsMatch(str, @"[\u4e00-\u9fa5]");
+        }
+
+        /// <summary>
+        /// 启动adb服务
+        /// </summary>
+        public static void StartServer()
+        {
+            Process p = new Process();
+            p.StartInfo.FileName = Application.StartupPath + "\\tools\\adb.exe";
+            p.StartInfo.Arguments = "start-server";
+            p.StartInfo.UseShellExecute = false;
+            p.StartInfo.CreateNoWindow = true;
+            p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            p.Start();
+            p.WaitForExit();
+        }
+
+        /// <summary>
+        /// The exchange of AnDroidClient.Connect, on the selected client's port.
+        /// </summary>
+        public static void Connect(string server, ref string message, int outtime)
+        {
+            selectedadc.Connect(server, ref message, outtime);
         }
     }
 }

@@ -138,7 +138,7 @@ namespace AdbTools
         private int index;
         private bool isUninstall;
 
-        private Bitmap ico = new Bitmap(Application.StartupPath + "\\images\\Common\\defaultIco.png");
+        private Bitmap ico = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "images", "Common", "defaultIco.png"));
         private DataTable perssion = new DataTable();
         public SoftItem(string _name, string _writetime,string _apkname,string _size)
             : base(_name, _writetime)

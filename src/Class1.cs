@@ -218,7 +218,7 @@ namespace AdbTools
         {
             try
             {
-                if (File.Exists(filepath))
+                if (System.IO.File.Exists(filepath))
                 {
                     FileStream fs = new FileStream(filepath, FileMode.Open);
                     System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
@@ -248,7 +248,7 @@ namespace AdbTools
         {
             try
             {
-                if (!Directory.Exists(dirPath))
+                if (!System.IO.Directory.Exists(dirPath))
                 {
                     return 1;
                 }
@@ -283,7 +283,7 @@ namespace AdbTools
         {
             try
             {
-                if (!Directory.Exists(dirPath))
+                if (!System.IO.Directory.Exists(dirPath))
                 {
                     return 1;
                 }
@@ -554,12 +554,12 @@ namespace AdbTools
             if (info == null || info == "")
             {
                 String outfile = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\JalletoLittleHelper\\" + Guid.NewGuid().ToString() + ".apk";
-                if (!Directory.Exists(Path.GetDirectoryName(outfile)))
+                if (!System.IO.Directory.Exists(Path.GetDirectoryName(outfile)))
                 {
-                    Directory.CreateDirectory(Path.GetDirectoryName(outfile));
+                    System.IO.Directory.CreateDirectory(Path.GetDirectoryName(outfile));
                 }
 
-                File.Copy(file, outfile, true);           
+                System.IO.File.Copy(file, outfile, true);           
 
                 Process process1 = new Process();
                 process1.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + ("\\apktool\\aapt.exe");
@@ -575,9 +575,9 @@ namespace AdbTools
                 info = null;
                 info = process1.StandardOutput.ReadToEnd();
 
-                if (File.Exists(outfile))
+                if (System.IO.File.Exists(outfile))
                 {
-                    File.Delete(outfile);
+                    System.IO.File.Delete(outfile);
                 }
 
                 if (info == null || info == "")
@@ -756,12 +756,12 @@ namespace AdbTools
             if (info == null || info == "")
             {
                 String outfile = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\JalletoLittleHelper\\" + Guid.NewGuid().ToString() + ".apk";
-                if (!Directory.Exists(Path.GetDirectoryName(outfile)))
+                if (!System.IO.Directory.Exists(Path.GetDirectoryName(outfile)))
                 {
-                    Directory.CreateDirectory(Path.GetDirectoryName(outfile));
+                    System.IO.Directory.CreateDirectory(Path.GetDirectoryName(outfile));
                 }
 
-                File.Copy(file, outfile, true);
+                System.IO.File.Copy(file, outfile, true);
 
                 Process process1 = new Process();
                 process1.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + ("\\apktool\\aapt.exe");
@@ -777,9 +777,9 @@ namespace AdbTools
                 info = null;
                 info = process1.StandardOutput.ReadToEnd();
 
-                if (File.Exists(outfile))
+                if (System.IO.File.Exists(outfile))
                 {
-                    File.Delete(outfile);
+                    System.IO.File.Delete(outfile);
                 }
 
                 if (info == null || info == "")
@@ -826,7 +826,7 @@ namespace AdbTools
                 err = StaticConstantWordage.APKH_zipFileNull;
                 return null;
             }
-            if (!File.Exists(zipFilePath))
+            if (!System.IO.File.Exists(zipFilePath))
             {
                 err = StaticConstantWordage.APKH_zipFileNoExist;
                 return null;
@@ -834,7 +834,7 @@ namespace AdbTools
             try
             {
                 using (ZipInputStream s = new
-                      ZipInputStream(File.OpenRead(zipFilePath)))
+                      ZipInputStream(System.IO.File.OpenRead(zipFilePath)))
                 {
                     ZipEntry theEntry;
                     while ((theEntry = s.GetNextEntry()) != null)
@@ -894,7 +894,7 @@ namespace AdbTools
         /// <param name="ebookdirectory">解压目录</param>
         public static void UnZipEbook(string zipFilePath, string ebookdirectory, out string ebookPath, out string ebookImagePath)
         {
-            ZipInputStream s = new ZipInputStream(File.OpenRead(zipFilePath));
+            ZipInputStream s = new ZipInputStream(System.IO.File.OpenRead(zipFilePath));
 
             try
             {
@@ -907,13 +907,13 @@ namespace AdbTools
 
                 while ((theEntry = s.GetNextEntry()) != null)
                 {
-                    if (!Directory.Exists(ebookdirectory))
+                    if (!System.IO.Directory.Exists(ebookdirectory))
                     {
-                        Directory.CreateDirectory(ebookdirectory);
+                        System.IO.Directory.CreateDirectory(ebookdirectory);
                     }
-                    if (!Directory.Exists(smallPdfName))
+                    if (!System.IO.Directory.Exists(smallPdfName))
                     {
-                        Directory.CreateDirectory(smallPdfName);
+                        System.IO.Directory.CreateDirectory(smallPdfName);
                     }
                     string fileName = Path.GetFileName(theEntry.Name);
                     FileStream streamWriter = null;
@@ -921,15 +921,15 @@ namespace AdbTools
                     {
                         if (Path.GetExtension(fileName) == ".txt")
                         {
-                            streamWriter = File.Create(ebookPath);
+                            streamWriter = System.IO.File.Create(ebookPath);
                         }
                         if (Path.GetExtension(fileName) == ".png")
                         {
-                            if (File.Exists(fileName))
+                            if (System.IO.File.Exists(fileName))
                             {
-                                File.Delete(fileName);
+                                System.IO.File.Delete(fileName);
                             }
-                            streamWriter = File.Create(ebookImagePath);
+                            streamWriter = System.IO.File.Create(ebookImagePath);
                         }
                         int size = 2048;
                         byte[] data = new byte[2048];
@@ -970,7 +970,7 @@ namespace AdbTools
 
                 Znum = path.Length;
                 int i = 0;
-            if (!File.Exists(path))
+            if (!System.IO.File.Exists(path))
                 {
                     break;
                 }

@@ -47,9 +47,7 @@ namespace AdbTools
                 }
                 else
                 {
-                    // For hours of 10 or more, this appends to the raw millisecond text instead of
-                    // starting fresh.
-                    duration = duration + temh + ":";
+                    duration = temh + ":";
                 }
 
                 string temm = m.ToString();
