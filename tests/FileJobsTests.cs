@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading.Tasks;
+using System.Threading;
 using System.Xml;
 using AdbTools;
 using ICSharpCode.SharpZipLib.Zip;
@@ -135,7 +135,7 @@ public class FileJobsTests
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add(url);
         listener.Start();
-        Task server = Task.Run(() =>
+        Thread server = new Thread(() =>
         {
             for (int i = 0; i < 2; i++)
             {
@@ -145,9 +145,10 @@ public class FileJobsTests
                 context.Response.Close();
             }
         });
+        server.Start();
         Assert.Equal("page /direct", Proxy.WebRequest(url + "direct"));
         Assert.Equal("page /proxied", Proxy.WebRequest(url + "proxied", Proxy.GetProxy()));
-        Assert.True(server.Wait(5000));
+        Assert.True(server.Join(5000));
         listener.Stop();
         Assert.Equal("false", Proxy.WebRequest("http://127.0.0.1:" + Make.FreePort() + "/"));
     }

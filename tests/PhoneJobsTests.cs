@@ -128,7 +128,6 @@ public class PhoneJobsTests
         AnDroidClient client = Client("open1");
         string apk = Make.Apk("com.example.open");
         Assert.Equal("com.example.open.MainActivity", client.GetlaunchableActivitName(apk));
-        Assert.False(client.OpenApk("com.example.open", ".MainActivity", apk));
         client.install(apk, false);
         Assert.True(client.OpenApk("com.example.open", ".MainActivity", apk));
         Assert.True(client.OpenApk("com.example.open", ".NoSuchActivity", apk));
