@@ -5,8 +5,9 @@
 //   sdcard     the SD card's path, or "none" (no card), or "disk" (mounted on the PC as a disk)
 //   location   written by "pm setInstallLocation N"
 //   packages/  one file per installed package, holding its launchable activity
-// phones/server is written by start-server, phones/forward-<port> names the phone that a port is
-// forwarded to. "forward" starts the phone-side helper app ("adb.exe helper <port>") on
+// phones/server is written by start-server. Like adb's one table of forwards for the whole machine,
+// adb-forward-<port> in the system's temporary folder holds the full path of the phone's folder
+// that a port is forwarded to, for every copy of this program. "forward" starts the phone-side helper app ("adb.exe helper <port>") on
 // 127.0.0.1:<port>; it answers one line per connection with a 4-byte big-endian length and
 // UTF-8, and ends by itself after a minute without a connection.
 // Only the calls that AdbTools makes are answered.
@@ -145,7 +146,7 @@ static class Adb
 
     static int Forward(string serial, int port)
     {
-        File.WriteAllText(Path.Combine(Root, "forward-" + port), serial);
+        File.WriteAllText(Path.Combine(Path.GetTempPath(), "adb-forward-" + port), Path.Combine(Root, serial));
         if (Listening(port))
         {
             return 0;
@@ -214,7 +215,7 @@ static class Adb
         {
             return "unknown command: " + line;
         }
-        string phone = Path.Combine(Root, Read(Root, "forward-" + port));
+        string phone = Read(Path.GetTempPath(), "adb-forward-" + port);
         string sdcard = Read(phone, "sdcard");
         if (sdcard == "none")
         {
