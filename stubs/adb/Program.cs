@@ -51,7 +51,7 @@ static class Adb
         Match m;
         if ((m = Regex.Match(command, @"^forward tcp:(\d+) tcp:10000$")).Success)
         {
-            return Forward(serial, int.Parse(m.Groups[1].Value));
+            return Forward(phone, int.Parse(m.Groups[1].Value));
         }
         if (command == "shell getprop ro.build.version.release")
         {
@@ -144,9 +144,9 @@ static class Adb
         return 0;
     }
 
-    static int Forward(string serial, int port)
+    static int Forward(string phone, int port)
     {
-        File.WriteAllText(Path.Combine(Path.GetTempPath(), "adb-forward-" + port), Path.Combine(Root, serial));
+        File.WriteAllText(Path.Combine(Path.GetTempPath(), "adb-forward-" + port), phone);
         if (Listening(port))
         {
             return 0;
