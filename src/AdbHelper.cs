@@ -45,9 +45,10 @@ namespace AdbTools
             // An ID3v1 tag is always the last 128 bytes: 3 bytes "TAG", then 30 title, 30 artist,
             // 30 album, 4 year and 30 comment.
             byte[] mp3info = new byte[128];
+            FileStream fStream = null;
             try
             {
-                FileStream fStream = new FileStream(mp3file, FileMode.Open);
+                fStream = new FileStream(mp3file, FileMode.Open, FileAccess.Read);
                 // Seeking -128 from the end throws on a file shorter than 128 bytes, and the empty
                 // catch turns that into a false return.
                 fStream.Seek((long)(-128), SeekOrigin.End);                
@@ -68,13 +69,16 @@ namespace AdbTools
                     mp3struct.year = Encoding.Default.GetString(mp3info, 93, 4);
                     mp3struct.comment = Encoding.Default.GetString(mp3info, 97, 30);                    
                 }
-
-                // An exception after opening skips this Close, which leaves the file handle open
-                // until the stream is finalized.
-                fStream.Close();
             }
             catch
             { 
+            }
+            finally
+            {
+                if (fStream != null)
+                {
+                    fStream.Close();
+                }
             }
             return isMp3;
         }
@@ -476,19 +480,28 @@ namespace AdbTools
             string s = null;
             string err = null;
 
-            // adb gets 180 s to finish. On timeout the other adb processes are killed and the
-            // server restarted, and the temp copy is left in place.
+            // Output is read while adb runs, so an install that fills the redirected pipe does
+            // not block it.
+            System.Threading.Tasks.Task<string> output = p.StandardOutput.ReadToEndAsync();
+            // adb gets 180 s to finish. On timeout the other adb processes are killed, the server
+            // restarted and the temp copy deleted.
             bool isExcuted = p.WaitForExit(180000);
             if (!isExcuted)
             {
                 DeviceMonitor.CloseOtherAdbProc();
                 AdbHelper.StartServer();
+                try
+                {
+                    System.IO.File.Delete(copyPath);
+                }
+                catch (Exception)
+                {
+                }
                 return StaticConstantWordage.AT_install_Not_Ready_Error;
             }
 
-            // Output is read only after exit. An install that fills the redirected pipe would
-            // block adb until the timeout.
-            while ((s = p.StandardOutput.ReadLine()) != null)
+            StringReader lines = new StringReader(output.Result);
+            while ((s = lines.ReadLine()) != null)
             {
                 // The first matching line decides the result, so a line containing "Error" wins
                 // over any later specific code. Several storage and copy failures share one
@@ -636,8 +649,8 @@ namespace AdbTools
             // read loops below can terminate.
             p.StandardInput.WriteLine(str);
             p.StandardInput.WriteLine("exit");
-            // Stderr is read fully before stdout. If adb writes a lot to stdout first, both
-            // processes can stall on full pipes.
+            // Stdout is read while stderr is read to its end, so neither pipe fills and stalls adb.
+            System.Threading.Tasks.Task<string> output = p.StandardOutput.ReadToEndAsync();
             string error = p.StandardError.ReadLine();
             string errorresult = error;
             while (error != null)
@@ -648,11 +661,12 @@ namespace AdbTools
                 errorresult += error;
             }
 
-            string result = p.StandardOutput.ReadLine();
+            StringReader lines = new StringReader(output.Result);
+            string result = lines.ReadLine();
             string resultresult = result;
             while (result != null)
             {
-                result = p.StandardOutput.ReadLine();
+                result = lines.ReadLine();
                 resultresult += result;
             }
 
@@ -744,9 +758,9 @@ namespace AdbTools
                 {
                     Byte[] bytes;
                     int n;
-                    // A connection that returns 0 bytes straight away is closed and retried with
-                    // no limit, so a peer that keeps closing at once loops forever.
-                    while (true)
+                    // A connection that returns 0 bytes straight away is closed and retried, up to
+                    // three tries; a peer that keeps closing at once gives an error.
+                    for (int tries = 1; ; tries++)
                     {
                         client = new TcpClient(server, PORT);
                         if (outtime != 0)
@@ -765,6 +779,10 @@ namespace AdbTools
                         else
                         {
                             client.Close();
+                            if (tries == 3)
+                            {
+                                throw new IOException("Connection closed before any data was received.");
+                            }
                         }
                     }
                     while (n < bytes.Length)
@@ -811,6 +829,10 @@ namespace AdbTools
                 }
                 catch (Exception ert)
                 {
+                    if (client != null)
+                    {
+                        client.Close();
+                    }
                     message = ert.ToString();
 
                 }

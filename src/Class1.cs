@@ -220,13 +220,15 @@ namespace AdbTools
             {
                 if (System.IO.File.Exists(filepath))
                 {
-                    FileStream fs = new FileStream(filepath, FileMode.Open);
-                    System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-                    byte[] mby = md5.ComputeHash(fs);
-                    string strRtn = BitConverter.ToString(mby);
-                    strRtn = strRtn.Replace("-", string.Empty);
-                    fs.Close();
-                    return strRtn;
+                    using (FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.Read))
+                    {
+                        System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+                        byte[] mby = md5.ComputeHash(fs);
+                        string strRtn = BitConverter.ToString(mby);
+                        strRtn = strRtn.Replace("-", string.Empty);
+                        fs.Close();
+                        return strRtn;
+                    }
                 }
                 else
                 {
@@ -368,6 +370,7 @@ namespace AdbTools
             }
             catch
             {
+                throw;
             }
 
         }
@@ -495,10 +498,12 @@ namespace AdbTools
             {
                 HttpWebRequest request = (HttpWebRequest)System.Net.WebRequest.Create(requestUrl);
                 request.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1)";
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader sreader = new StreamReader(response.GetResponseStream());
-                string toreturn = sreader.ReadToEnd();
-                return toreturn;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader sreader = new StreamReader(response.GetResponseStream()))
+                {
+                    string toreturn = sreader.ReadToEnd();
+                    return toreturn;
+                }
             }
             catch (Exception)
             {
@@ -513,10 +518,12 @@ namespace AdbTools
                 HttpWebRequest request = (HttpWebRequest)System.Net.WebRequest.Create(requestUrl);
                 request.Proxy = ProxyTool;
                 request.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1)";
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader sreader = new StreamReader(response.GetResponseStream());
-                string toreturn = sreader.ReadToEnd();
-                return toreturn;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader sreader = new StreamReader(response.GetResponseStream()))
+                {
+                    string toreturn = sreader.ReadToEnd();
+                    return toreturn;
+                }
             }
             catch (Exception)
             {
@@ -574,6 +581,7 @@ namespace AdbTools
                 process1.Start();
                 info = null;
                 info = process1.StandardOutput.ReadToEnd();
+                process1.Close();
 
                 if (System.IO.File.Exists(outfile))
                 {
@@ -751,6 +759,7 @@ namespace AdbTools
             process.Start();
             String info = null;
             info = process.StandardOutput.ReadToEnd();
+            process.Close();
 
             //序列的图片为空的话 无法读到信息，需要将文件先拷贝到临时目录在读相关的信息
             if (info == null || info == "")
@@ -776,6 +785,7 @@ namespace AdbTools
                 process1.Start();
                 info = null;
                 info = process1.StandardOutput.ReadToEnd();
+                process1.Close();
 
                 if (System.IO.File.Exists(outfile))
                 {
@@ -789,12 +799,14 @@ namespace AdbTools
             }
 
 
-            info = info.ToLower();
+            // The search is on a lowercase copy; the icon path is taken from aapt's own text,
+            // as the zip's entry names are case-sensitive.
+            string lowerInfo = info.ToLower();
             // 包的位置
             System.IO.FileInfo dirFileInfo = new System.IO.FileInfo(file);
             //得到是否有图片的图片
             String know = "icon";
-            int k = info.IndexOf(know, 0, info.Length);
+            int k = lowerInfo.IndexOf(know, 0, lowerInfo.Length);
             if (k == -1) return null;
             // s3最后一个空格位置
             int f = info.IndexOf(" ", k + know.Length);
@@ -851,7 +863,11 @@ namespace AdbTools
                             if (fileName != String.Empty)
                             {
 
-                                System.Drawing.Bitmap bit = new System.Drawing.Bitmap(s, false);
+                                // The bitmap keeps reading its stream, so it gets a copy of the
+                                // entry that outlives the zip stream.
+                                MemoryStream icon = new MemoryStream();
+                                s.CopyTo(icon);
+                                System.Drawing.Bitmap bit = new System.Drawing.Bitmap(icon, false);
                                 return bit;
                             }
                             else
@@ -895,6 +911,7 @@ namespace AdbTools
         public static void UnZipEbook(string zipFilePath, string ebookdirectory, out string ebookPath, out string ebookImagePath)
         {
             ZipInputStream s = new ZipInputStream(System.IO.File.OpenRead(zipFilePath));
+            FileStream streamWriter = null;
 
             try
             {
@@ -916,7 +933,7 @@ namespace AdbTools
                         System.IO.Directory.CreateDirectory(smallPdfName);
                     }
                     string fileName = Path.GetFileName(theEntry.Name);
-                    FileStream streamWriter = null;
+                    streamWriter = null;
                     if (fileName != String.Empty)
                     {
                         if (Path.GetExtension(fileName) == ".txt")
@@ -925,11 +942,15 @@ namespace AdbTools
                         }
                         if (Path.GetExtension(fileName) == ".png")
                         {
-                            if (System.IO.File.Exists(fileName))
+                            if (System.IO.File.Exists(ebookImagePath))
                             {
-                                System.IO.File.Delete(fileName);
+                                System.IO.File.Delete(ebookImagePath);
                             }
                             streamWriter = System.IO.File.Create(ebookImagePath);
+                        }
+                        if (streamWriter == null)
+                        {
+                            continue;
                         }
                         int size = 2048;
                         byte[] data = new byte[2048];
@@ -951,6 +972,10 @@ namespace AdbTools
             }
             catch (Exception)
             {
+                if (streamWriter != null)
+                {
+                    streamWriter.Close();
+                }
                 ebookPath = string.Empty;
                 ebookImagePath = string.Empty;
             }

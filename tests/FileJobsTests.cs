@@ -32,7 +32,10 @@ public class FileJobsTests
             Slot("Help!", 30), Slot("1965", 4), Slot("remastered", 30), new byte[1] };
         System.IO.File.WriteAllBytes(mp3, parts.SelectMany(p => p).ToArray());
         mp3info info = new mp3info(mp3);
-        Assert.True(info.readmp3info());
+        using (new FileStream(mp3, FileMode.Open, FileAccess.Read, FileShare.Read))
+        {
+            Assert.True(info.readmp3info());
+        }
         StringWriter printed = new StringWriter();
         TextWriter console = Console.Out;
         Console.SetOut(printed);
@@ -76,7 +79,12 @@ public class FileJobsTests
     public void HashesFilesAndPasswords()
     {
         string folder = Make.Folder();
-        Assert.Equal("900150983CD24FB0D6963F7D28E17F72", MD5Tools.GetFileMD5Code(Make.FileIn(folder, "abc.txt", "abc")));
+        string abc = Make.FileIn(folder, "abc.txt", "abc");
+        Assert.Equal("900150983CD24FB0D6963F7D28E17F72", MD5Tools.GetFileMD5Code(abc));
+        using (new FileStream(abc, FileMode.Open, FileAccess.Read, FileShare.Read))
+        {
+            Assert.Equal("900150983CD24FB0D6963F7D28E17F72", MD5Tools.GetFileMD5Code(abc));
+        }
         Assert.Equal("UnExists", MD5Tools.GetFileMD5Code(Path.Combine(folder, "missing.txt")));
         Assert.Equal("900150983CD24FB0D6963F7D28E17F72", MD5Tools.MD5Recode("abc"));
     }

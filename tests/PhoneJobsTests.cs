@@ -1,5 +1,9 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using AdbTools;
 using Xunit;
@@ -44,10 +48,21 @@ public class PhoneJobsTests
     }
 
     [Fact]
-    public void ConnectToAClosedPortGivesTheErrorAsTheReply()
+    public void ConnectToAClosedOrClosingPortGivesTheErrorAsTheReply()
     {
         AnDroidClient client = Client("nobody");
         Assert.Contains("SocketException", Ask(client, "GetSDCardState"));
+
+        TcpListener closing = new TcpListener(IPAddress.Loopback, client.PORT);
+        closing.Start();
+        new Thread(() => { try { while (true) closing.AcceptTcpClient().Close(); } catch (Exception) { } }).Start();
+        string reply = null;
+        Thread asking = new Thread(() => reply = Ask(client, "GetSDCardState"));
+        asking.Start();
+        bool answered = asking.Join(5000);
+        closing.Stop();
+        Assert.True(answered, "Connect kept reconnecting to a peer that closes at once");
+        Assert.Contains("IOException", reply);
     }
 
     [Fact]
