@@ -226,7 +226,6 @@ namespace AdbTools
                         byte[] mby = md5.ComputeHash(fs);
                         string strRtn = BitConverter.ToString(mby);
                         strRtn = strRtn.Replace("-", string.Empty);
-                        fs.Close();
                         return strRtn;
                     }
                 }
