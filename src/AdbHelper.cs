@@ -51,7 +51,7 @@ namespace AdbTools
                 fStream = new FileStream(mp3file, FileMode.Open, FileAccess.Read);
                 // Seeking -128 from the end throws on a file shorter than 128 bytes, and the empty
                 // catch turns that into a false return.
-                fStream.Seek((long)(-128), SeekOrigin.End);                
+                fStream.Seek(-128, SeekOrigin.End);                
                 fStream.Read(mp3info, 0, 128);
                 mp3struct.mp3flag = Encoding.Default.GetString(mp3info, 0, 3);
 
@@ -463,11 +463,11 @@ namespace AdbTools
                     System.IO.Directory.CreateDirectory(Path.GetDirectoryName(copyPath));
                 }
                 System.IO.File.Copy(filepath, copyPath);
-                p.StartInfo.Arguments += (" \"" + copyPath + "\"");
+                p.StartInfo.Arguments += " \"" + copyPath + "\"";
             }
             else
             {
-                p.StartInfo.Arguments += (" \"" + filepath + "\"");
+                p.StartInfo.Arguments += " \"" + filepath + "\"";
             }
 
             p.StartInfo.UseShellExecute = false;
@@ -638,11 +638,11 @@ namespace AdbTools
                 copyPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\JalletoLittleHelper\\" + Guid.NewGuid().ToString() + ".apk";
                 System.IO.Directory.CreateDirectory(Path.GetDirectoryName(copyPath));
                 System.IO.File.Copy(filepath, copyPath);
-                str += (" \"" + copyPath + "\"");
+                str += " \"" + copyPath + "\"";
             }
             else
             {
-                str += (" \"" + filepath + "\"");
+                str += " \"" + filepath + "\"";
             }
             p.Start();
             // "exit" closes the shell once adb finishes, which ends both redirected streams so the

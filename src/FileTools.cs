@@ -543,7 +543,7 @@ namespace AdbTools
         public static string GetAPKInfor(string file, out string apkName, out string softnam, out string banben, ref string SdkVi)
         {
             Process process = new Process();
-            process.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + ("\\apktool\\aapt.exe");
+            process.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\apktool\\aapt.exe";
             process.StartInfo.Arguments = "d badging \"" + file + "\"";
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.RedirectStandardInput = true;
@@ -568,7 +568,7 @@ namespace AdbTools
                 System.IO.File.Copy(file, outfile, true);           
 
                 Process process1 = new Process();
-                process1.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + ("\\apktool\\aapt.exe");
+                process1.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\apktool\\aapt.exe";
                 process1.StartInfo.Arguments = "d badging \"" + outfile + "\"";
                 process1.StartInfo.UseShellExecute = false;
                 process1.StartInfo.RedirectStandardInput = true;
@@ -746,7 +746,7 @@ namespace AdbTools
         public static System.Drawing.Bitmap GetIco(string file)
         {
             Process process = new Process();
-            process.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + ("\\apktool\\aapt.exe");
+            process.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\apktool\\aapt.exe";
             process.StartInfo.Arguments = "d badging \"" + file + "\"";
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.RedirectStandardInput = true;
@@ -772,7 +772,7 @@ namespace AdbTools
                 System.IO.File.Copy(file, outfile, true);
 
                 Process process1 = new Process();
-                process1.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + ("\\apktool\\aapt.exe");
+                process1.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\apktool\\aapt.exe";
                 process1.StartInfo.Arguments = "d badging \"" + outfile + "\"";
                 process1.StartInfo.UseShellExecute = false;
                 process1.StartInfo.RedirectStandardInput = true;
