@@ -381,7 +381,7 @@ namespace AdbTools
                     }
                 }
             }
-            catch (Exception ee)
+            catch (Exception)
             {
                 imei = null;
             }
@@ -694,23 +694,19 @@ namespace AdbTools
             // Anything else is reported as an install failure.
             if (errorresult.Contains("error: device not found"))
             {
-                resultresult = StaticConstantWordage.ADC_NoEquipment;
-                return resultresult;
+                return StaticConstantWordage.ADC_NoEquipment;
             }
             else if (errorresult.Contains("can't find"))
             {
-                resultresult = StaticConstantWordage.ADC_APK_NoExist;
-                return resultresult;
+                return StaticConstantWordage.ADC_APK_NoExist;
             }
             else if (resultresult.Contains("Success"))
             {
-                resultresult = StaticConstantWordage.Com_InstallSuccess;
-                return resultresult;
+                return StaticConstantWordage.Com_InstallSuccess;
             }
             else
             {
-                resultresult = StaticConstantWordage.CDM_Lab_Install_Fail;
-                return resultresult;
+                return StaticConstantWordage.CDM_Lab_Install_Fail;
             }
         }
         /// <summary>
@@ -921,8 +917,7 @@ namespace AdbTools
                 p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 p.StartInfo.StandardOutputEncoding = Encoding.UTF8;
                 p.Start();//启动程序             
-                string result = null;
-                result = p.StandardOutput.ReadToEnd();
+                string result = p.StandardOutput.ReadToEnd();
                 if (result == null)
                 {
                     return "";

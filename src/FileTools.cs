@@ -256,9 +256,7 @@ namespace AdbTools
                 DirIndex = 0;
                 rootDirpath = dirPath;
                 xd = new XmlDocument();
-                XmlDeclaration Xmldecl;
-                Xmldecl = xd.CreateXmlDeclaration("1.0", "UTF-8", null);
-                xd.AppendChild(Xmldecl); 
+                xd.AppendChild(xd.CreateXmlDeclaration("1.0", "UTF-8", null));
                 XmlElement xroot = xd.CreateElement("root");
                 DirList = xd.CreateElement("DirList");
                 FileList = xd.CreateElement("FileList");
@@ -291,9 +289,7 @@ namespace AdbTools
                 DirIndex = 0;
                 rootDirpath = dirPath;
                 xd = new XmlDocument();
-                XmlDeclaration Xmldecl;
-                Xmldecl = xd.CreateXmlDeclaration("1.0", "UTF-8", null);
-                xd.AppendChild(Xmldecl); 
+                xd.AppendChild(xd.CreateXmlDeclaration("1.0", "UTF-8", null));
                 XmlElement xroot = xd.CreateElement("root");
                 DirList = xd.CreateElement("DirList");
                 FileList = xd.CreateElement("FileList");
@@ -500,8 +496,7 @@ namespace AdbTools
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 using (StreamReader sreader = new StreamReader(response.GetResponseStream()))
                 {
-                    string toreturn = sreader.ReadToEnd();
-                    return toreturn;
+                    return sreader.ReadToEnd();
                 }
             }
             catch (Exception)
@@ -520,8 +515,7 @@ namespace AdbTools
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 using (StreamReader sreader = new StreamReader(response.GetResponseStream()))
                 {
-                    string toreturn = sreader.ReadToEnd();
-                    return toreturn;
+                    return sreader.ReadToEnd();
                 }
             }
             catch (Exception)
@@ -553,8 +547,7 @@ namespace AdbTools
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
             process.Start();
-            String info = null;
-            info = process.StandardOutput.ReadToEnd();
+            String info = process.StandardOutput.ReadToEnd();
             process.Close();
 
             if (info == null || info == "")
@@ -578,7 +571,6 @@ namespace AdbTools
                 process1.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 process1.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
                 process1.Start();
-                info = null;
                 info = process1.StandardOutput.ReadToEnd();
                 process1.Close();
 
@@ -756,8 +748,7 @@ namespace AdbTools
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
             process.Start();
-            String info = null;
-            info = process.StandardOutput.ReadToEnd();
+            String info = process.StandardOutput.ReadToEnd();
             process.Close();
 
             //序列的图片为空的话 无法读到信息，需要将文件先拷贝到临时目录在读相关的信息
@@ -782,7 +773,6 @@ namespace AdbTools
                 process1.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 process1.StartInfo.StandardOutputEncoding = System.Text.Encoding.UTF8;
                 process1.Start();
-                info = null;
                 info = process1.StandardOutput.ReadToEnd();
                 process1.Close();
 
@@ -817,9 +807,7 @@ namespace AdbTools
             c = name.IndexOf("'", v + 1);
             String picname = name.Substring(v + 1, c - v - 1);
             String err = "";
-            System.Drawing.Bitmap ico = UnZipFile(dirFileInfo.FullName, picname, out err);
-
-            return ico;
+            return UnZipFile(dirFileInfo.FullName, picname, out err);
         }
 
         /// <summary>
@@ -866,8 +854,7 @@ namespace AdbTools
                                 // entry that outlives the zip stream.
                                 MemoryStream icon = new MemoryStream();
                                 s.CopyTo(icon);
-                                System.Drawing.Bitmap bit = new System.Drawing.Bitmap(icon, false);
-                                return bit;
+                                return new System.Drawing.Bitmap(icon, false);
                             }
                             else
                             {
