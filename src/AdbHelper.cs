@@ -111,7 +111,7 @@ namespace AdbTools
         private string driverId;
         private string model;
         private string brand;
-        private string system;
+        private string systemVersion;
         private string systemSdk = "0";
         private string[] contacts;
         private string[] message;
@@ -122,7 +122,7 @@ namespace AdbTools
         private NetType clientNetType;
         public SDCardState clientSDCardState;
         private ClientType ct = ClientType.未装驱动;
-        private int pORT;
+        private int port;
         private object tag;
       
         #region
@@ -182,8 +182,8 @@ namespace AdbTools
 
         public string SystemVersion
         {
-            get { return system; }
-            set { system = value; }
+            get { return systemVersion; }
+            set { systemVersion = value; }
         }
 
         public string SystemSdk
@@ -273,8 +273,8 @@ namespace AdbTools
 
         public int PORT
         {
-            get { return pORT; }
-            set { pORT = value; }
+            get { return port; }
+            set { port = value; }
         }
         #endregion
 

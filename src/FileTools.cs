@@ -331,9 +331,9 @@ namespace AdbTools
                 DirIndex++;
                 DirList.AppendChild(xDir);
 
-                System.IO.DirectoryInfo[] dica = di.GetDirectories();
-                System.IO.FileInfo[] afla = di.GetFiles();
-                foreach (FileInfo fi in afla)
+                System.IO.DirectoryInfo[] subdirectories = di.GetDirectories();
+                System.IO.FileInfo[] files = di.GetFiles();
+                foreach (FileInfo fi in files)
                 {
                     message = fi.FullName;
                     if (fi.Extension == ".exe" || fi.Extension == ".dll")
@@ -342,10 +342,10 @@ namespace AdbTools
                         {
                             continue;
                         }
-                        FileVersionInfo fy = FileVersionInfo.GetVersionInfo(fi.FullName);
+                        FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(fi.FullName);
                         XmlElement xFile = xd.CreateElement("Dll");
                         xFile.SetAttribute("Name", fi.Name);
-                        xFile.SetAttribute("Version", fy.ProductVersion);
+                        xFile.SetAttribute("Version", versionInfo.ProductVersion);
                         xFile.SetAttribute("PathIndex", xDir.GetAttribute("Index"));
                         FileList.AppendChild(xFile);
                         continue;
@@ -358,7 +358,7 @@ namespace AdbTools
                     xFile1.SetAttribute("PathIndex", xDir.GetAttribute("Index"));
                     FileList.AppendChild(xFile1);
                 }
-                foreach (DirectoryInfo d in dica)
+                foreach (DirectoryInfo d in subdirectories)
                 {
                     GetElementFromDir(d, ref message);
                 }
@@ -902,11 +902,11 @@ namespace AdbTools
             try
             {
                 ZipEntry theEntry;
-                string smallPdfName = ebookdirectory + "Image";
+                string ebookImageDirectory = ebookdirectory + "Image";
 
                 ebookPath = ebookdirectory + "\\" + Path.GetFileNameWithoutExtension(zipFilePath) + ".txt";
                 ebookPath=CopyFileReSetnameDisc(ebookPath);
-                ebookImagePath = smallPdfName + "\\" + Path.GetFileNameWithoutExtension(ebookPath) + ".png";
+                ebookImagePath = ebookImageDirectory + "\\" + Path.GetFileNameWithoutExtension(ebookPath) + ".png";
 
                 while ((theEntry = s.GetNextEntry()) != null)
                 {
@@ -914,9 +914,9 @@ namespace AdbTools
                     {
                         System.IO.Directory.CreateDirectory(ebookdirectory);
                     }
-                    if (!System.IO.Directory.Exists(smallPdfName))
+                    if (!System.IO.Directory.Exists(ebookImageDirectory))
                     {
-                        System.IO.Directory.CreateDirectory(smallPdfName);
+                        System.IO.Directory.CreateDirectory(ebookImageDirectory);
                     }
                     string fileName = Path.GetFileName(theEntry.Name);
                     streamWriter = null;
@@ -975,11 +975,11 @@ namespace AdbTools
         {
             int k = 1;
            int length=path.Length;
-            int Znum=0;
+            int currentLength=0;
             while (true)
             {
 
-                Znum = path.Length;
+                currentLength = path.Length;
                 int i = 0;
             if (!System.IO.File.Exists(path))
                 {
@@ -989,7 +989,7 @@ namespace AdbTools
                  i = path.LastIndexOf(".");
                 string path1 = "";
                 string path2 = "";
-                if (length != Znum)
+                if (length != currentLength)
                 {
                     path2 = path.Substring(i+1);
                     i = i - (3+((k-1).ToString().Length-1));
