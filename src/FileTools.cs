@@ -939,7 +939,7 @@ namespace AdbTools
                             continue;
                         }
                         int size = 2048;
-                        byte[] data = new byte[2048];
+                        byte[] data = new byte[size];
                         while (true)
                         {
                             size = s.Read(data, 0, data.Length);
